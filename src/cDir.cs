@@ -201,9 +201,9 @@ namespace DirBoy
             int i = 0;
             foreach (string s in l_Files)
             {
-                string[] sPath = s.Split('\\');
-                // Each destination keeps only the source's file name, e.g. "D:\x\a.txt" goes to
-                // sDir + "\a.txt".
+                string[] sPath = s.Split('\\', '/');
+                // Each destination keeps only the source's file name, after either separator, e.g.
+                // "D:\x\a.txt" or "/x/a.txt" goes to sDir + "\a.txt".
                 l_DestFiles[i++] = sDir + "\\" + sPath[sPath.Length - 1]; //Destino donde se copian los archivos
             }
 

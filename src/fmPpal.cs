@@ -409,6 +409,8 @@ namespace DirBoy {
                 DataSet dsCongig      = new DataSet();
                 dsCongig.ReadXml(sDirBoyConfig);
                 if (dsCongig.Tables.Count > 0) {
+                    // Mono centres the form after Load unless the start position is manual.
+                    this.StartPosition    = FormStartPosition.Manual;
                     this.Left             = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["PosX"]);
                     this.Top              = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["PosY"]);
                     this.Width            = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["TamX"]);
@@ -416,6 +418,7 @@ namespace DirBoy {
                     clsVarglo.iNumDir     = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["NumDir"]);
                     clsVarglo.iKeyDir     = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["KeyDir"]);
                     clsVarglo.iVelocidad  = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["Velocidad"]);
+                    timer1.Interval       = (11 - clsVarglo.iVelocidad) * 10;
                     // TrackBar throws if the stored value is outside 0 to 8.
                     tbTrans.Value   = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["Transparencia"]);
                 }
