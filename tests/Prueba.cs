@@ -34,6 +34,7 @@ namespace DirBoy.Tests {
             lVistos = new List<string>();
             qRespuestas = new Queue<KeyValuePair<string, Action<Form>>>();
             sSinRespuesta = null;
+            iSinRespuesta = 0;
             tmr = new System.Windows.Forms.Timer();
             tmr.Interval = 50;
             tmr.Tick += Responder;
