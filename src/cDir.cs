@@ -268,6 +268,7 @@ namespace DirBoy
         {
             if (!bMoviendo)
             {
+                bPresion = false;
                 if (!System.IO.Directory.Exists(sDir))
                 {
                     if (MessageBox.Show("El directorio " + sDir + " no existe." 
@@ -298,7 +299,7 @@ namespace DirBoy
         private bool bPresion = false;
         /// <summary>
         /// A press followed by any movement counts as a drag. The release then only clears both
-        /// flags instead of opening the folder.
+        /// flags instead of opening the folder; a release without movement clears the press.
         /// </summary>
         private void pnDir_MouseMove(object sender, MouseEventArgs e)
         {

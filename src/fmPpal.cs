@@ -430,10 +430,13 @@ namespace DirBoy {
             ScrollValores();
         }
         /// <summary>
-        /// Rewrites both files in full. Rows are written in ascending iOrden, so a reload keeps the
-        /// same order. The loop follows the same rule as OrdenarDir.
+        /// Rewrites both files in full. Each row's iOrden is first set to its slot, and rows are
+        /// written in ascending iOrden, so a reload keeps the order on screen.
         /// </summary>
         private void GuardarLista() {
+            foreach (cDir c in pnContenedor.Controls) {
+                c.iOrden            = (c.Top - 3) / 57;
+            }
             DataTable tbLista       = new DataTable("DirBoy");tbLista.Columns.Add("Imagen");tbLista.Columns.Add("Nombre");tbLista.Columns.Add("Ruta");tbLista.Columns.Add("Key");tbLista.Columns.Add("Orden");
             int iGuardados          = 0;
             int iOrden              = 0;

@@ -89,7 +89,7 @@ namespace DirBoy.Tests {
         }
 
         [Test]
-        public void Eliminar_NoLaConservaSiLaQuitaYSubeLasDeAbajo() {
+        public void Eliminar_NoLaConservaSiLaQuitaSubeLasDeAbajoYElOrdenSigueVolviendo() {
             Iniciar(Fila("Uno", "/x/1", 0) + Fila("Dos", "/x/2", 1) + Fila("Tres", "/x/3", 2), null);
             PictureBox pic = Campo<PictureBox>(Filas()[1], "picElim");
             Mensaje(DialogResult.No);
@@ -102,6 +102,13 @@ namespace DirBoy.Tests {
             Assert.AreEqual(3 + 57, Filas()[1].Top);
             Assert.AreEqual(new[] { "Uno", "Tres" }, Campo<ToolStripMenuItem>(fm, "mmDirectorios").DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).ToArray());
             StringAssert.DoesNotContain("Dos", Leer("sDirBoyLista"));
+
+            Lanzar(Campo<PictureBox>(Filas()[1], "picUp"), "Click", EventArgs.Empty);
+            Rellenar("Cuatro", "/x/4", null);
+            Campo<Button>(fm, "btAdd").PerformClick();
+            Lanzar(Campo<PictureBox>(Filas()[2], "picUp"), "Click", EventArgs.Empty);
+            Reiniciar();
+            Assert.AreEqual(new[] { "Tres", "Cuatro", "Uno" }, Nombres());
         }
 
         [Test]
@@ -237,9 +244,12 @@ namespace DirBoy.Tests {
             Iniciar(Fila("Nueva", sDir, 0), null);
             MouseEventArgs clic = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
             Mensaje(DialogResult.No);
+            Lanzar(Filas()[0].pnDir, "MouseDown", clic);
             Lanzar(Filas()[0].pnDir, "MouseUp", clic);
             Assert.IsFalse(Directory.Exists(sDir));
             Mensaje(DialogResult.Yes);
+            Lanzar(Filas()[0].pnDir, "MouseMove", clic);
+            Lanzar(Filas()[0].pnDir, "MouseDown", clic);
             Lanzar(Filas()[0].pnDir, "MouseUp", clic);
             Assert.IsTrue(Directory.Exists(sDir));
             StringAssert.Contains(sDir, lMensajes[0]);
