@@ -131,10 +131,10 @@ namespace DirBoy.Tests {
             return new DragEventArgs(new DataObject(DataFormats.FileDrop, sRutas), iTeclas, 0, 0, DragDropEffects.All, DragDropEffects.None);
         }
 
-        /// <summary>Lets the program's timers run for a while.</summary>
-        protected static void Bombear(int iMilisegundos) {
+        /// <summary>Lets the program's timers run for a while, or, given a condition, until it holds.</summary>
+        protected static void Bombear(int iMilisegundos, Func<bool> condicion = null) {
             DateTime fin = DateTime.Now.AddMilliseconds(iMilisegundos);
-            while (DateTime.Now < fin) {
+            while (DateTime.Now < fin && (condicion == null || !condicion())) {
                 Application.DoEvents();
                 Thread.Sleep(5);
             }

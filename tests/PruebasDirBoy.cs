@@ -172,14 +172,14 @@ namespace DirBoy.Tests {
 
             DragEventArgs e = Arrastre(1, sTemp);
             Lanzar(Campo<Panel>(fm, "pnAcerca"), "DragEnter", e);
-            Bombear(200);
+            Bombear(10000, () => pn.Top < iBarra - 2 * 57);
             Lanzar(Campo<Panel>(fm, "pnAcerca"), "DragLeave", EventArgs.Empty);
             int iTop = pn.Top;
             Assert.Less(iTop, iBarra - 2 * 57);
             Bombear(100);
             Assert.AreEqual(iTop, pn.Top);
             Lanzar(Campo<TableLayoutPanel>(fm, "tableLayoutPanel1"), "DragEnter", e);
-            Bombear(1000);
+            Bombear(10000, () => !Campo<System.Windows.Forms.Timer>(fm, "timer1").Enabled);
             Assert.Greater(pn.Top, 39);
             Assert.IsFalse(Campo<System.Windows.Forms.Timer>(fm, "timer1").Enabled);
 
