@@ -166,6 +166,7 @@ namespace DirBoy.Tests {
             VScrollBar scroll = Campo<VScrollBar>(fm, "scroll");
             Panel pn = Campo<Panel>(fm, "pnContenedor");
             int iBarra = Campo<Panel>(fm, "pnBarra").Height;
+            System.Windows.Forms.Timer timer1 = Campo<System.Windows.Forms.Timer>(fm, "timer1");
             Assert.IsTrue(scroll.Visible);
             Lanzar(scroll, "Scroll", new ScrollEventArgs(ScrollEventType.ThumbPosition, 2));
             Assert.AreEqual(iBarra - 2 * 57, pn.Top);
@@ -179,9 +180,9 @@ namespace DirBoy.Tests {
             Bombear(100);
             Assert.AreEqual(iTop, pn.Top);
             Lanzar(Campo<TableLayoutPanel>(fm, "tableLayoutPanel1"), "DragEnter", e);
-            Bombear(10000, () => !Campo<System.Windows.Forms.Timer>(fm, "timer1").Enabled);
+            Bombear(10000, () => !timer1.Enabled);
             Assert.Greater(pn.Top, 39);
-            Assert.IsFalse(Campo<System.Windows.Forms.Timer>(fm, "timer1").Enabled);
+            Assert.IsFalse(timer1.Enabled);
 
             fm.Height = 700;
             Lanzar(fm, "ResizeEnd", EventArgs.Empty);
