@@ -108,7 +108,7 @@ namespace DirBoy
                     }
 
                     // The step is reported only after the move or copy succeeds.
-                    bw.ReportProgress(1);
+                    bw.ReportProgress(1, oArchivo.Name);
                 }
                 catch (System.IO.IOException ex)
                 {
@@ -154,7 +154,6 @@ namespace DirBoy
             // Step is 1, so each report advances one unit. PerformStep never goes past Maximum.
             Bar1.Maximum = files.Length;
             bw.RunWorkerAsync(files);
-            Close();
         }
 
         /// <summary>
@@ -178,8 +177,8 @@ namespace DirBoy
             ArchivosOrigen = Obtener_Archivos(files, out CarpetasOrigen);
 
             // Folders are walked before the top-level files.
-            CopiarArchivosDir(CarpetasOrigen, this.sDir);
-            CopiarArchivos(ArchivosOrigen, this.sDir);
+            CopiarArchivosDir(CarpetasOrigen, this.sDir + @"\");
+            CopiarArchivos(ArchivosOrigen, this.sDir + @"\");
         }
 
         /// <summary>
@@ -191,6 +190,10 @@ namespace DirBoy
         {
             if (e.Cancelled == true)
             {
+            }
+            else if (e.Error != null)
+            {
+                RefrescaEstado(e.Error.Message);
             }
             else
             {
@@ -208,12 +211,12 @@ namespace DirBoy
         /// <param name="e"></param>
         void bw_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
         {
-            // ProgressChanged runs on the UI thread, so controls can be updated here. The worker
-            // sets sNombreActual just before each report.
+            // ProgressChanged runs on the UI thread, so controls can be updated here. Each report
+            // carries the name of its item, which the worker may overwrite in sNombreActual.
             Bar1.PerformStep();
             Bar1.Refresh();
 
-            RefrescaEstado("Copiando " + sNombreActual);
+            RefrescaEstado("Copiando " + e.UserState);
         }
 
         #endregion
@@ -254,7 +257,7 @@ namespace DirBoy
                 {
                     sNombreActual = diCarpetas[i].Name;
                     // Any exception from reporting is ignored so the walk continues.
-                    bw.ReportProgress(1);
+                    bw.ReportProgress(1, sNombreActual);
                 }
                 catch (Exception) { }
 
@@ -276,19 +279,19 @@ namespace DirBoy
                 try
                 {
                     sNombreActual = fiArchivos[ind].Name;
-                    bw.ReportProgress(1);
+                    bw.ReportProgress(1, sNombreActual);
                 }
                 catch (Exception) { }
             }
         }
 
         /// <summary>
-        /// Returns null, not an empty array, when the folder cannot be read.
+        /// Returns an empty array when the folder cannot be read.
         /// </summary>
         public System.IO.DirectoryInfo[] Obtener_Carpetas(string Directorio)
         {
             System.IO.DirectoryInfo di;
-            System.IO.DirectoryInfo[] diCarpetas = null;
+            System.IO.DirectoryInfo[] diCarpetas = new System.IO.DirectoryInfo[0];
 
             try
             {
@@ -304,12 +307,12 @@ namespace DirBoy
         }
 
         /// <summary>
-        /// Returns null, not an empty array, when the folder cannot be read.
+        /// Returns an empty array when the folder cannot be read.
         /// </summary>
         public System.IO.FileInfo[] Obtener_Archivos(string Directorio)
         {
             System.IO.DirectoryInfo di;
-            System.IO.FileInfo[] diCarpetas = null;
+            System.IO.FileInfo[] diCarpetas = new System.IO.FileInfo[0];
 
             try
             {

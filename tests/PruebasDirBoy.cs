@@ -240,6 +240,21 @@ namespace DirBoy.Tests {
         }
 
         [Test]
+        public void Copiar_ElAvanceSeVeHastaFinalizado() {
+            string sOrigen = Carpeta("origen");
+            Directory.CreateDirectory(Path.Combine(sOrigen, "sub"));
+            File.WriteAllText(Path.Combine(sOrigen, "a.txt"), "a");
+            frmCopiar f = new frmCopiar(new[] { sOrigen, Fichero("b.txt") }, false, Carpeta("destino"), "Destino");
+            f.Show();
+            Label laEstado = Campo<Label>(f, "laEstado");
+            Bombear(10000, () => laEstado.Text == "Finalizado");
+
+            Assert.AreEqual("Finalizado", laEstado.Text);
+            Assert.IsTrue(f.Visible);
+            f.Close();
+        }
+
+        [Test]
         public void AbrirCarpeta_InexistentePreguntaSiCrearla() {
             string sDir = Path.Combine(sTemp, "nueva");
             Iniciar(Fila("Nueva", sDir, 0), null);
