@@ -240,6 +240,8 @@ namespace DirBoy
             // The dialog is placed from the grandparent's position, so this control must sit two
             // containers deep.
             frmNuevo f = new frmNuevo(sNombre, sDir, true, this.Parent.Parent.Top, this.Parent.Parent.Left);
+            // The row keeps its icon unless another image is chosen.
+            f.imgDir = icono;
             if (f.ShowDialog() == DialogResult.OK)
             {
                 laNombre.Text = f.sNombre;
@@ -250,6 +252,7 @@ namespace DirBoy
                 picDir.Image = icono;
                 AddItemCallback(iIndice, false);
             }
+            f.Dispose();
         }
 
         private void pnFondo_SizeChanged(object sender, EventArgs e)

@@ -324,6 +324,7 @@ namespace DirBoy {
         private void btOpcion_Click(object sender, EventArgs e) {
             frmOpcion frm = new frmOpcion();
             frm.ShowDialog();
+            frm.Dispose();
             // A higher speed gives a shorter tick: speed 10 gives 10 ms, speed 1 gives 100 ms.
             timer1.Interval = (11 - clsVarglo.iVelocidad) * 10;
             GuardarLista();

@@ -10,7 +10,8 @@ namespace DirBoy {
         public string sNombre           = string.Empty;
         public string sRuta             = string.Empty;
         /// <summary>
-        /// Null until an image is chosen, so a row may have no icon.
+        /// The row's icon when the caller sets it; else null until an image is chosen, so a row
+        /// may have no icon.
         /// </summary>
         public Image imgDir;
 

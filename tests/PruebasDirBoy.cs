@@ -86,6 +86,11 @@ namespace DirBoy.Tests {
             StringAssert.Contains("<Nombre>Otro</Nombre>", sLista);
             StringAssert.Contains("<Ruta>/x/otro</Ruta>", sLista);
             StringAssert.Contains("&lt;Imagen&gt;", sLista);
+
+            Rellenar("Otra", null, null);
+            Lanzar(Campo<PictureBox>(c, "picEdit"), "Click", EventArgs.Empty);
+            Assert.AreEqual("Otra", c.sNombre);
+            Assert.AreEqual(Color.Blue.ToArgb(), ((Bitmap)c.icono).GetPixel(16, 16).ToArgb());
         }
 
         [Test]
