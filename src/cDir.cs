@@ -287,8 +287,9 @@ namespace DirBoy
                 {
                     System.Diagnostics.Process.Start(sDir);
                 }
-                catch 
-                {                    
+                catch (Exception er)
+                {
+                    MessageBox.Show(er.Message, "DirBoy", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else

@@ -269,6 +269,8 @@ namespace DirBoy.Tests {
             Lanzar(Filas()[0].pnDir, "MouseUp", clic);
             Assert.IsFalse(Directory.Exists(sDir));
             Mensaje(DialogResult.Yes);
+            // Mono's shell open runs no folder viewer, so the failure is shown.
+            Mensaje(DialogResult.OK);
             Lanzar(Filas()[0].pnDir, "MouseMove", clic);
             Lanzar(Filas()[0].pnDir, "MouseDown", clic);
             Lanzar(Filas()[0].pnDir, "MouseUp", clic);
