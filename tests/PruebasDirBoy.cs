@@ -247,8 +247,8 @@ namespace DirBoy.Tests {
         [Test]
         public void Copiar_ElAvanceSeVeHastaFinalizado() {
             string sOrigen = Carpeta("origen");
-            Directory.CreateDirectory(Path.Combine(sOrigen, "sub"));
-            File.WriteAllText(Path.Combine(sOrigen, "a.txt"), "a");
+            Carpeta(Path.Combine("origen", "sub"));
+            Fichero(Path.Combine("origen", "a.txt"));
             frmCopiar f = new frmCopiar(new[] { sOrigen, Fichero("b.txt") }, false, Carpeta("destino"), "Destino");
             f.Show();
             Label laEstado = Campo<Label>(f, "laEstado");
