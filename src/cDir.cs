@@ -18,7 +18,7 @@ namespace DirBoy
         public int iIndice;
         public int iOrden;
         public Image icono;
-        public EliminarDir AddItemCallback;
+        public EliminarDir EliminarDirCallback;
         private Color colActivo = Color.FromArgb(255, 169, 15);
         /// <summary>
         /// Matches the designer's initial background of pnFondo, so resetting to it restores the
@@ -158,7 +158,7 @@ namespace DirBoy
             // true for removal, while editing passes false.
             clsVarglo.iNumDir--;
             this.Dispose(true);
-            AddItemCallback(iIndice, true);
+            EliminarDirCallback(iIndice, true);
         }        
 
         private void pnDir_DragEnter(object sender, DragEventArgs e)
@@ -250,7 +250,7 @@ namespace DirBoy
                 sDir = f.sRuta;
                 icono = f.imgDir;
                 picDir.Image = icono;
-                AddItemCallback(iIndice, false);
+                EliminarDirCallback(iIndice, false);
             }
             f.Dispose();
         }

@@ -106,7 +106,7 @@ namespace DirBoy {
         /// Menu items are named by key, so RemoveByKey matches the Name set in NuevoDir. The list
         /// is saved even when nothing is removed.
         /// </summary>
-        private void EliminarDirbackFn(int pIndice, bool pbEliminar) {
+        private void EliminarDirCallbackFn(int pIndice, bool pbEliminar) {
             if (pbEliminar) {
                 mmDirectorios.DropDownItems.RemoveByKey(pIndice.ToString());
                 OrdenarDir();
@@ -268,7 +268,7 @@ namespace DirBoy {
         /// </summary>
         private void NuevoDir(Image imgDir, string psNombre, string psDir, int piOrden) {
             cDir dir = new cDir(imgDir, psNombre, psDir, clsVarglo.iKeyDir, piOrden);
-            dir.AddItemCallback             = new EliminarDir(EliminarDirbackFn);
+            dir.EliminarDirCallback         = new EliminarDir(EliminarDirCallbackFn);
             dir.pnDir.MouseDown             += new MouseEventHandler(pnDir_MouseDown); dir.pnDir.MouseUp += new MouseEventHandler(pnDir_MouseUp); dir.pnDir.MouseMove += new MouseEventHandler(pnDir_MouseMove);
             dir.SubirDir                    += new EventHandler(dir_SubirDir);
             dir.BajarDir                    += new EventHandler(dir_BajarDir);
@@ -407,21 +407,21 @@ namespace DirBoy {
             // iKeyDir once per loaded row, and the saved counters replace those values instead of
             // adding to them.
             if (File.Exists(sDirBoyConfig)) {
-                DataSet dsCongig      = new DataSet();
-                dsCongig.ReadXml(sDirBoyConfig);
-                if (dsCongig.Tables.Count > 0) {
+                DataSet dsConfig      = new DataSet();
+                dsConfig.ReadXml(sDirBoyConfig);
+                if (dsConfig.Tables.Count > 0) {
                     // Mono centres the form after Load unless the start position is manual.
                     this.StartPosition    = FormStartPosition.Manual;
-                    this.Left             = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["PosX"]);
-                    this.Top              = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["PosY"]);
-                    this.Width            = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["TamX"]);
-                    this.Height           = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["TamY"]);
-                    clsVarglo.iNumDir     = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["NumDir"]);
-                    clsVarglo.iKeyDir     = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["KeyDir"]);
-                    clsVarglo.iVelocidad  = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["Velocidad"]);
+                    this.Left             = Convert.ToInt32(dsConfig.Tables[0].Rows[0]["PosX"]);
+                    this.Top              = Convert.ToInt32(dsConfig.Tables[0].Rows[0]["PosY"]);
+                    this.Width            = Convert.ToInt32(dsConfig.Tables[0].Rows[0]["TamX"]);
+                    this.Height           = Convert.ToInt32(dsConfig.Tables[0].Rows[0]["TamY"]);
+                    clsVarglo.iNumDir     = Convert.ToInt32(dsConfig.Tables[0].Rows[0]["NumDir"]);
+                    clsVarglo.iKeyDir     = Convert.ToInt32(dsConfig.Tables[0].Rows[0]["KeyDir"]);
+                    clsVarglo.iVelocidad  = Convert.ToInt32(dsConfig.Tables[0].Rows[0]["Velocidad"]);
                     timer1.Interval       = (11 - clsVarglo.iVelocidad) * 10;
                     // TrackBar throws if the stored value is outside 0 to 8.
-                    tbTrans.Value   = Convert.ToInt32(dsCongig.Tables[0].Rows[0]["Transparencia"]);
+                    tbTrans.Value   = Convert.ToInt32(dsConfig.Tables[0].Rows[0]["Transparencia"]);
                 }
             }
             // Setting tbTrans.Value in code does not raise Scroll, so opacity is applied here.

@@ -227,7 +227,7 @@ namespace DirBoy
         /// With bIncluirDirOrigen, the source folder name plus a backslash is appended. sDirDestino
         /// must therefore end in a separator. Any exception is swallowed.
         /// </summary>
-        public void Copiar(string sDirOrigen, string sDirDestino, bool bIncluirDirOrigen, bool bCrearDirDestio)
+        public void Copiar(string sDirOrigen, string sDirDestino, bool bIncluirDirOrigen, bool bCrearDirDestino)
         {
             try
             {
