@@ -70,11 +70,9 @@ namespace DirBoy
         /// <param name="pFile">archivo</param>
         public bool CopiaArchivo(string pFile)
         {
-            string sArchivo = pFile;
-
-            if (System.IO.File.Exists(sArchivo))
+            if (System.IO.File.Exists(pFile))
             {
-                System.IO.FileInfo oArchivo = new System.IO.FileInfo(sArchivo);
+                System.IO.FileInfo oArchivo = new System.IO.FileInfo(pFile);
 
                 RefrescaEstado(oArchivo.Name);
 
@@ -119,9 +117,9 @@ namespace DirBoy
 
                 return true;
             }
-            else if (System.IO.Directory.Exists(sArchivo))
+            else if (System.IO.Directory.Exists(pFile))
             {
-                System.IO.DirectoryInfo oArchivo = new System.IO.DirectoryInfo(sArchivo);
+                System.IO.DirectoryInfo oArchivo = new System.IO.DirectoryInfo(pFile);
 
                 RefrescaEstado(oArchivo.Name);
 
@@ -236,7 +234,7 @@ namespace DirBoy
                 System.IO.FileInfo[] ArchivosOrigen = Obtener_Archivos(DirOrigen.FullName);
 
                 if (bIncluirDirOrigen)
-                    sDirDestino += (DirOrigen).Name + @"\";
+                    sDirDestino += DirOrigen.Name + @"\";
 
                 CopiarArchivos(ArchivosOrigen, sDirDestino);
                 CopiarArchivosDir(CarpetasOrigen, sDirDestino);
@@ -312,18 +310,18 @@ namespace DirBoy
         public System.IO.FileInfo[] Obtener_Archivos(string Directorio)
         {
             System.IO.DirectoryInfo di;
-            System.IO.FileInfo[] diCarpetas = new System.IO.FileInfo[0];
+            System.IO.FileInfo[] fiArchivos = new System.IO.FileInfo[0];
 
             try
             {
                 di = new System.IO.DirectoryInfo(Directorio);
-                diCarpetas = di.GetFiles();
+                fiArchivos = di.GetFiles();
 
-                return diCarpetas;
+                return fiArchivos;
             }
             catch
             {
-                return diCarpetas;
+                return fiArchivos;
             }
         }
 
