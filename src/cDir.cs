@@ -87,8 +87,7 @@ namespace DirBoy
                     // Once the cut length turns negative, Substring throws, and the empty catch
                     // ends the loop with the last text shown. A path with no backslash throws on
                     // the first pass and stays whole.
-                    string ls = pl.Substring(0, Math.Min(pl.Length, pl.Length - s[s.Length - 1].Length - 5));
-                    pl = ls + @"...\" + s[s.Length - 1];
+                    pl = pl.Substring(0, Math.Min(pl.Length, pl.Length - s[s.Length - 1].Length - 5)) + @"...\" + s[s.Length - 1];
                     laDir.Text = pl;
                 }
             }
@@ -97,8 +96,7 @@ namespace DirBoy
 
         private void DirCorto(string psDir)
         {
-            System.ComponentModel.DoWorkEventArgs s = new System.ComponentModel.DoWorkEventArgs(psDir);
-            bw_DoWork(null, s);
+            bw_DoWork(null, new System.ComponentModel.DoWorkEventArgs(psDir));
         }
 
         private void pnDir_MouseEnter(object sender, EventArgs e)
