@@ -32,9 +32,7 @@ namespace DirBoy {
                 timer1.Enabled = false;
                 return;
             }
-            int iResult;
-            iResult         = iFactorTimer * 10;
-            pnContenedor.Top   += iResult;
+            pnContenedor.Top   += iFactorTimer * 10;
             ScrollPosicion();
         }
         /// <summary>
@@ -249,10 +247,10 @@ namespace DirBoy {
         }
         private void ScrollValores() {
             if(pnContenedor.Height > this.Height - pnBarra.Height - pnAcerca.Height - 25) {
-                // The division is integer, so the value is truncated toward zero before rounding.
+                // The division is integer, so the value is truncated toward zero.
                 // A 169 px overflow gives -2 and a Maximum of 3. With LargeChange 1, the highest
                 // reachable value equals Maximum.
-                int factor  = Convert.ToInt32(Math.Round(Convert.ToDecimal((this.Height - pnBarra.Height - pnAcerca.Height - pnContenedor.Height - 25) / 57),0));
+                int factor  = (this.Height - pnBarra.Height - pnAcerca.Height - pnContenedor.Height - 25) / 57;
                 scroll.Maximum              = Math.Abs(factor)+1;
                 scroll.Visible              = true;
                 pnContenedor.Width          = this.Width-scroll.Width-9;
@@ -380,21 +378,18 @@ namespace DirBoy {
                 if (dsLista.Tables.Count > 0) {
                     foreach (DataRow Fila in dsLista.Tables[0].Rows) {
                         sDir                    = (string)Fila["Nombre"];
-                        sRuta                   = (string)(Fila["Ruta"]);
+                        sRuta                   = (string)Fila["Ruta"];
                         iKey                    = Convert.ToInt32(Fila["Key"]);
                         iOrden                  = Convert.ToInt32(Fila["Orden"]);
                         // An Imagen value that fails to parse, including one saved for a row
                         // without an icon, drops only the icon, not the row.
                         try {
-                            string sImgDir          = Convert.ToString(Fila["Imagen"]);
                             XmlDocument xmlDoc              = new XmlDocument();
                             // With no resolver, the icon XML does not fetch external DTDs or
                             // entities.
                             xmlDoc.XmlResolver              = null;
-                            xmlDoc.LoadXml(sImgDir);
-                            XmlNode xmlNode                 = xmlDoc.DocumentElement.CloneNode(true);
-                            xmlDoc                          = null;
-                            imgDir                          = imgXML.XMLNodeToImage(xmlNode);
+                            xmlDoc.LoadXml(Convert.ToString(Fila["Imagen"]));
+                            imgDir                          = imgXML.XMLNodeToImage(xmlDoc.DocumentElement);
                         }
                         catch (Exception) {
                             imgDir                  = null;
@@ -446,8 +441,7 @@ namespace DirBoy {
                     if (c.GetType() == typeof(cDir) && ((cDir)c).iOrden == iOrden) {
                         string sImgDir      = string.Empty;
                         if (((cDir)c).icono != null) {
-                            XmlNode xmlNode     = imgXML.ImageToXMLNode(((cDir)c).icono);
-                            sImgDir             = xmlNode.OuterXml;
+                            sImgDir             = imgXML.ImageToXMLNode(((cDir)c).icono).OuterXml;
                         }
                         tbLista.Rows.Add(sImgDir, ((cDir)c).sNombre, ((cDir)c).sDir, ((cDir)c).iIndice, ((cDir)c).iOrden);
                         iGuardados++;
