@@ -186,7 +186,7 @@ namespace DirBoy
         /// <param name="e"></param>
         void bw_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            if (e.Cancelled == true)
+            if (e.Cancelled)
             {
             }
             else if (e.Error != null)
